@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class GuardaVariavel : MonoBehaviour {
+
+	public int idLogin;
+	public string respComplete;
+}
